@@ -13,12 +13,6 @@ using System.Windows.Forms;
 namespace SelreTec {
     public partial class Main : Form {
         /// <summary>
-        /// Shared target of city6, city7 and city8. Each of them replaces the whole contents, so
-        /// any counter value or selection the user changed in the rows is lost when another region
-        /// is loaded.
-        /// </summary>
-        private ListView lstNormal;
-        /// <summary>
         /// Loads 21 rows whose codes run from 10601 to 10621 in steps of one, listed in the same
         /// order they are added here.
         /// </summary>

@@ -76,6 +76,11 @@ namespace SelreTec
 
           GameSetting.RwCode = personal.RwCode;
           GameSetting.LoginT = personal.LoginT;
+          GameSetting.horseitem = personal.Horseitem;
+          LoadCity1Fb(personal);
+          LoadCity2Fb(personal);
+          LoadCity3Fb(personal);
+          LoadCity4Fb(personal);
           this.tabControl1.TabPages[0].Text = GameSetting.WebTitle;
           // The level is read back from the label just set, so win_lv equals personal.Lv; every
           // level gate below uses this value.
@@ -89,6 +94,9 @@ namespace SelreTec
 
           ///////////如果為決鬥/////////////////////
           if (_feijiang || _shili || _wusheng) return;
+
+          if (chkShiLian.Checked) FightShiLian();
+          if (chkDiYu.Checked && !_stopdiyu) FightDiyu();
 
           #region 軍團捐贈
           //////////////////////////////////////////////////////

@@ -522,11 +522,37 @@ namespace SelreTec
         }
 
         /// <summary>
-        /// Places the remaining stage tabs and the cross-server, arena, friend, legion merchant,
-        /// shop and notice tabs.
+        /// Ends the lock toggles that Part3 put on tabPage32, then places the remaining stage tabs
+        /// and the cross-server, arena, friend, legion merchant, shop and notice tabs.
         /// </summary>
         private void InitializeComponentPart4()
         {
+            this.gfb4045.TabStop = false;
+            this.gfb4045.Text = "鎖";
+            this.gfb4044.Location = new Point(293, 11);
+            this.gfb4044.Name = "gfb4044";
+            this.gfb4044.Size = new Size(83, 30);
+            this.gfb4044.TabIndex = 43;
+            this.gfb4044.TabStop = false;
+            this.gfb4044.Text = "鎖";
+            this.gfb4043.Location = new Point(204, 11);
+            this.gfb4043.Name = "gfb4043";
+            this.gfb4043.Size = new Size(83, 30);
+            this.gfb4043.TabIndex = 42;
+            this.gfb4043.TabStop = false;
+            this.gfb4043.Text = "鎖";
+            this.gfb4042.Location = new Point(115, 11);
+            this.gfb4042.Name = "gfb4042";
+            this.gfb4042.Size = new Size(83, 30);
+            this.gfb4042.TabIndex = 41;
+            this.gfb4042.TabStop = false;
+            this.gfb4042.Text = "鎖";
+            this.gfb4041.Location = new Point(26, 11);
+            this.gfb4041.Name = "gfb4041";
+            this.gfb4041.Size = new Size(83, 30);
+            this.gfb4041.TabIndex = 40;
+            this.gfb4041.TabStop = false;
+            this.gfb4041.Text = "鎖";
             this.tabPage33.Location = new Point(4, 22);
             this.tabPage33.Name = "tabPage33";
             this.tabPage33.Size = new Size(402, 156);

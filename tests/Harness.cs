@@ -41,7 +41,7 @@ namespace SelreTec.Tests
             Form = new Main();
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             GameSetting.Formurl = "/ly/api";
-            Control<Label>("lblDomain").Text = "127.0.0.1:18090";
+            Get<Label>("lblDomain").Text = "127.0.0.1:18090";
         }
 
         public object Call(string method, params object[] args)
@@ -62,11 +62,6 @@ namespace SelreTec.Tests
         public void Set(string field, object value)
         {
             typeof(Main).GetField(field, Private).SetValue(Form, value);
-        }
-
-        public T Control<T>(string name)
-        {
-            return Get<T>(name);
         }
 
         public void Check(string name)

@@ -23,7 +23,7 @@ namespace SelreTec.Tests
         /// </summary>
         public static void LogIn(Game game)
         {
-            game.Control<Button>("button1").Enabled = true;
+            game.Get<Button>("button1").Enabled = true;
             game.Click("button1_Click");
         }
 
@@ -35,7 +35,7 @@ namespace SelreTec.Tests
                 game.Click("button3_Click");
                 Assert.Equal("trial data=%5B%5D", game.Server.Requests.Single());
                 Assert.EndsWith("【免費試用】-試用申請已拒絕", game.Log[0]);
-                Assert.False(game.Control<Button>("button1").Enabled);
+                Assert.False(game.Get<Button>("button1").Enabled);
             }
         }
 
@@ -47,16 +47,16 @@ namespace SelreTec.Tests
                 LogIn(game);
                 Assert.Equal("10001", game.Get<string>("_uid"));
                 Assert.Equal("測試伺服器", GameSetting.WebTitle);
-                Assert.Equal("測試主將", game.Control<Label>("lblName").Text);
-                ListView shilian = game.Control<ListView>("lstShiLian");
+                Assert.Equal("測試主將", game.Get<Label>("lblName").Text);
+                ListView shilian = game.Get<ListView>("lstShiLian");
                 Assert.Equal(6, shilian.Items.Count);
                 Assert.All(shilian.Items.Cast<ListViewItem>(), i => Assert.Equal("-", i.SubItems[4].Text));
-                Assert.Equal(12, game.Control<ListView>("lst30Fb").Items.Count);
-                Assert.Equal("501", game.Control<ListView>("lstManyFb").Items[0].SubItems[3].Text);
-                Assert.Equal("3001", game.Control<ListView>("lstGroupDef").Items[0].SubItems[3].Text);
-                Assert.Equal(3, game.Control<CheckedListBox>("checkedListBox1").Items.Count);
-                Assert.Equal("高級飼料", game.Control<ListView>("lstJunTuanShangRen").Items[0].Text);
-                Assert.True(game.Control<Button>("btnStart").Enabled);
+                Assert.Equal(12, game.Get<ListView>("lst30Fb").Items.Count);
+                Assert.Equal("501", game.Get<ListView>("lstManyFb").Items[0].SubItems[3].Text);
+                Assert.Equal("3001", game.Get<ListView>("lstGroupDef").Items[0].SubItems[3].Text);
+                Assert.Equal(3, game.Get<CheckedListBox>("checkedListBox1").Items.Count);
+                Assert.Equal("高級飼料", game.Get<ListView>("lstJunTuanShangRen").Items[0].Text);
+                Assert.True(game.Get<Button>("btnStart").Enabled);
             }
         }
 
@@ -68,7 +68,7 @@ namespace SelreTec.Tests
                 LogIn(game);
                 Assert.EndsWith("【登入遊戲】-連接伺服器失敗", game.Log[0]);
                 Assert.Null(game.Get<string>("_uid"));
-                Assert.False(game.Control<Button>("btnStart").Enabled);
+                Assert.False(game.Get<Button>("btnStart").Enabled);
             }
         }
 
@@ -80,13 +80,13 @@ namespace SelreTec.Tests
                 LogIn(game);
                 game.Click("btnStart_Click");
                 DateTime end = DateTime.Now.AddSeconds(20);
-                while (game.Control<Label>("lblName").Text != "主將甲" && DateTime.Now < end)
+                while (game.Get<Label>("lblName").Text != "主將甲" && DateTime.Now < end)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(20);
                 }
-                Assert.Equal("主將甲", game.Control<Label>("lblName").Text);
-                Assert.Equal("50/100", game.Control<Label>("lbljl").Text);
+                Assert.Equal("主將甲", game.Get<Label>("lblName").Text);
+                Assert.Equal("50/100", game.Get<Label>("lbljl").Text);
                 Assert.Equal(2, GameSetting.horseitem);
                 Assert.Equal("10101", GameSetting.RwCode);
             }
@@ -108,7 +108,7 @@ namespace SelreTec.Tests
                 player.Errordesc = "【系統信息】-維護中";
                 game.Tick(player);
                 Assert.EndsWith("【系統信息】-維護中 1234", game.Log[0]);
-                Assert.NotEqual("測試主將", game.Control<Label>("lblName").Text);
+                Assert.NotEqual("測試主將", game.Get<Label>("lblName").Text);
             }
         }
 
@@ -124,7 +124,7 @@ namespace SelreTec.Tests
                 int[] started = Restarted().Except(before).ToArray();
                 foreach (int pid in started) Process.GetProcessById(pid).Kill();
                 Assert.Single(started);
-                Assert.NotEqual("測試主將", game.Control<Label>("lblName").Text);
+                Assert.NotEqual("測試主將", game.Get<Label>("lblName").Text);
             }
         }
 
@@ -147,17 +147,17 @@ namespace SelreTec.Tests
                 using (Game game = new Game(null))
                 {
                     game.Check("chkShiLian");
-                    game.Control<TextBox>("txtJl").Text = "7";
-                    game.Control<NumericUpDown>("att1").Value = 3;
-                    game.Control<ComboBox>("cboFightVs").SelectedIndex = 1;
+                    game.Get<TextBox>("txtJl").Text = "7";
+                    game.Get<NumericUpDown>("att1").Value = 3;
+                    game.Get<ComboBox>("cboFightVs").SelectedIndex = 1;
                     game.Click("btnSaved_Click");
                 }
                 using (Game game = new Game(null))
                 {
-                    Assert.True(game.Control<CheckBox>("chkShiLian").Checked);
-                    Assert.Equal("7", game.Control<TextBox>("txtJl").Text);
-                    Assert.Equal(3, game.Control<NumericUpDown>("att1").Value);
-                    Assert.Equal(1, game.Control<ComboBox>("cboFightVs").SelectedIndex);
+                    Assert.True(game.Get<CheckBox>("chkShiLian").Checked);
+                    Assert.Equal("7", game.Get<TextBox>("txtJl").Text);
+                    Assert.Equal(3, game.Get<NumericUpDown>("att1").Value);
+                    Assert.Equal(1, game.Get<ComboBox>("cboFightVs").SelectedIndex);
                 }
             }
             finally
@@ -183,16 +183,16 @@ namespace SelreTec.Tests
         {
             using (Game game = new Game(null))
             {
-                ListView towns = game.Control<ListView>("lstNormal");
+                ListView towns = game.Get<ListView>("lstNormal");
                 game.Set("personal", new Rw { Rw10101 = 3 });
-                game.Control<ComboBox>("cboMapFb").SelectedIndex = 0;
+                game.Get<ComboBox>("cboMapFb").SelectedIndex = 0;
                 Assert.Equal(18, towns.Items.Count);
                 Assert.Equal("3", towns.FindItemWithText("10101").SubItems[2].Text);
                 Rw player = Game.Player();
                 player.Rw10118 = 4;
                 game.Tick(player);
                 Assert.Equal("4", towns.FindItemWithText("10118").SubItems[2].Text);
-                game.Control<ComboBox>("cboMapFb").SelectedIndex = 8;
+                game.Get<ComboBox>("cboMapFb").SelectedIndex = 8;
                 Assert.Equal(41, towns.Items.Count);
                 Assert.Equal("臨戎", towns.Items[0].SubItems[1].Text);
             }
@@ -205,7 +205,7 @@ namespace SelreTec.Tests
             {
                 LogIn(game);
                 game.Check("chkShiLian");
-                game.Control<ListView>("lstShiLian").Items[0].Checked = true;
+                game.Get<ListView>("lstShiLian").Items[0].Checked = true;
                 game.Tick(Game.Player());
                 Assert.Equal(new[] { "copy.herofight data=%5B1%2C1%5D", "copy.herofight data=%5B1%2C2%5D" }, game.Server.Requests.Where(r => r.StartsWith("copy.herofight")));
                 Assert.Contains(game.Log, l => l.EndsWith("【試煉副本】-惡來典韋第2關,通關"));
@@ -220,7 +220,7 @@ namespace SelreTec.Tests
             {
                 LogIn(game);
                 game.Check("chkShiLian");
-                ListView rows = game.Control<ListView>("lstShiLian");
+                ListView rows = game.Get<ListView>("lstShiLian");
                 rows.Items[0].Checked = true;
                 rows.Items[0].SubItems[4].Text = "失敗";
                 rows.Items[1].Checked = true;
@@ -238,7 +238,7 @@ namespace SelreTec.Tests
             {
                 LogIn(game);
                 game.Check("chkShiLian");
-                ListView rows = game.Control<ListView>("lstShiLian");
+                ListView rows = game.Get<ListView>("lstShiLian");
                 rows.Items[0].Checked = true;
                 game.Tick(Game.Player());
                 game.Tick(Game.Player());
@@ -255,7 +255,7 @@ namespace SelreTec.Tests
             {
                 LogIn(game);
                 game.Check("chkDiYu");
-                game.Control<ListView>("lst30Fb").Items[0].Checked = true;
+                game.Get<ListView>("lst30Fb").Items[0].Checked = true;
                 game.Tick(Game.Player());
                 Assert.Equal(new[] { "copy.dyenter", "copy.dyreset", "copy.dyfight" }, game.Actions.Where(a => a.StartsWith("copy.")));
                 Assert.Contains(game.Log, l => l.EndsWith("【地域副本】-30級清剿殘餘第1關,勝利"));
@@ -272,8 +272,8 @@ namespace SelreTec.Tests
                 {
                     LogIn(game);
                     game.Check("chkGroupDonate");
-                    game.Control<TextBox>("txtDonate").Text = "5";
-                    game.Control<CheckedListBox>("checkedListBox1").SetItemChecked(0, true);
+                    game.Get<TextBox>("txtDonate").Text = "5";
+                    game.Get<CheckedListBox>("checkedListBox1").SetItemChecked(0, true);
                     game.Tick(Game.Player());
                     game.Tick(Game.Player());
                     Assert.Equal(new[] { "legion.donate data=%5B1001%2C1%2C50000%5D" }, game.Server.Requests.Where(r => r.StartsWith("legion.donate")));
@@ -293,7 +293,7 @@ namespace SelreTec.Tests
             using (Game game = new Game("{'hangup.info':[[{'Acceptcode':0,'Time':67600}]],'hangup.submit':[[{'Desc':'巡邏完成'}]]}"))
             {
                 game.Check("chkXunluo");
-                game.Control<NumericUpDown>("numericUpDown2").Value = 8;
+                game.Get<NumericUpDown>("numericUpDown2").Value = 8;
                 game.Tick(Game.Player());
                 Assert.Contains("hangup.submit data=%5B1%5D", game.Server.Requests);
                 Assert.Contains(game.Log, l => l.EndsWith("【自動巡邏】-巡邏完成"));

@@ -20,7 +20,7 @@ namespace SelreTec.Tests
         {
             game.Check("chkjingjichang");
             game.Set("dtjing", DateTime.Now.AddMinutes(-1));
-            game.Control<DateTimePicker>("dateTimePicker3").Value = DateTime.Today + after;
+            game.Get<DateTimePicker>("dateTimePicker3").Value = DateTime.Today + after;
         }
 
         [Fact]
@@ -29,13 +29,13 @@ namespace SelreTec.Tests
             using (Game game = new Game("{'arena.enter':[[{'Uid':'1','Name':'甲','Power':100,'Chance':2},{'Uid':'2','Name':'乙','Power':300,'Chance':2},{'Uid':'3','Name':'丙','Power':200,'Chance':2}]],'arena.fight':[[{'Desc':'勝利'}]]}"))
             {
                 ArenaDue(game, new TimeSpan(23, 59, 59));
-                game.Control<ListView>("lstFightFilter").Items.Add("甲");
+                game.Get<ListView>("lstFightFilter").Items.Add("甲");
                 game.Tick(Game.Player());
                 Assert.Equal(new[] { "arena.fight data=%5B2%5D" }, game.Server.Requests.Where(r => r.StartsWith("arena.fight")));
                 Assert.EndsWith("【競技場】-挑戰[乙],勝利", game.Log[0]);
 
                 ArenaDue(game, new TimeSpan(23, 59, 59));
-                game.Control<ComboBox>("cboFightVs").SelectedIndex = 1;
+                game.Get<ComboBox>("cboFightVs").SelectedIndex = 1;
                 game.Tick(Game.Player());
                 Assert.Equal("arena.fight data=%5B3%5D", game.Server.Requests.Last());
             }
@@ -59,7 +59,7 @@ namespace SelreTec.Tests
             using (Game game = new Game("{'stage.fight':[[{'Jln':49,'Desc':'勝利'}],[{'Jln':48,'Desc':'勝利'}],[{'Jln':47,'Desc':'勝利'}],[{'Jln':46}]]}"))
             {
                 game.Check("chkJl");
-                game.Control<TextBox>("txtJl").Text = "47";
+                game.Get<TextBox>("txtJl").Text = "47";
                 game.Tick(Game.Player());
                 game.Wait("_mGuankai");
                 Assert.Equal(Enumerable.Repeat("stage.fight data=%5B10101%5D", 3), game.Server.Requests);
@@ -75,8 +75,8 @@ namespace SelreTec.Tests
             {
                 game.Check("chkOpenShenShu");
                 game.Check("chkJunTuanShenShu");
-                game.Control<DateTimePicker>("dateTimePicker1").Value = DateTime.Today;
-                game.Control<DateTimePicker>("dateTimePicker2").Value = DateTime.Today;
+                game.Get<DateTimePicker>("dateTimePicker1").Value = DateTime.Today;
+                game.Get<DateTimePicker>("dateTimePicker2").Value = DateTime.Today;
                 game.Tick(Game.Player());
                 game.Wait("m_ShaoShui");
                 Assert.Equal(2, game.Actions.Count(a => a == "legion.templefight"));
@@ -92,8 +92,8 @@ namespace SelreTec.Tests
             {
                 MainTests.LogIn(game);
                 game.Check("chkYunLiang");
-                game.Control<RadioButton>("rdLv4").Checked = true;
-                game.Control<ListView>("lstGroupDef").Items[0].Checked = true;
+                game.Get<RadioButton>("rdLv4").Checked = true;
+                game.Get<ListView>("lstGroupDef").Items[0].Checked = true;
                 game.Tick(Game.Player());
                 game.Wait("m_YunLiang");
                 Assert.Contains("grain.invite data=%5B3001%5D", game.Server.Requests);
@@ -109,7 +109,7 @@ namespace SelreTec.Tests
             using (Game game = new Game("{'grain.enter':[[{'Lv':1}]],'grain.flush':[[{'Errorcode':2287,'Errordesc':'運糧已結束'}]],'grain.over':[[{'Desc':'領取獎勵'}]]}"))
             {
                 game.Check("chkYunLiang");
-                game.Control<RadioButton>("rdLv4").Checked = true;
+                game.Get<RadioButton>("rdLv4").Checked = true;
                 game.Tick(Game.Player());
                 Assert.Equal(new[] { "grain.enter", "grain.flush", "grain.over" }, game.Actions);
                 Assert.EndsWith("【自動運糧】-領取獎勵", game.Log[0]);
@@ -123,8 +123,8 @@ namespace SelreTec.Tests
             using (Game game = new Game("{'boss.enter':[[{'BossHp':'100000','BossLv':'60'}]],'boss.buff':[[{'Desc':'鼓舞成功'}]],'boss.fight':[[{'BossHp':'50000','Desc':'造成傷害'}],[{'BossHp':'0','Desc':'擊敗BOSS'}]]}"))
             {
                 game.Check("chkwusheng");
-                game.Control<NumericUpDown>("att1").Value = 1;
-                game.Control<NumericUpDown>("pow1").Value = 1;
+                game.Get<NumericUpDown>("att1").Value = 1;
+                game.Get<NumericUpDown>("pow1").Value = 1;
                 game.Tick(Game.Player());
                 Assert.True(game.Get<bool>("_wusheng"));
                 game.Wait("m_WuSheng");
@@ -211,7 +211,7 @@ namespace SelreTec.Tests
             MainTests.LogIn(game);
             game.Check("chkDuoRenFb");
             game.Check("chkDuoRenFbRenShui");
-            game.Control<ListView>("lstManyFb").Items[0].Checked = true;
+            game.Get<ListView>("lstManyFb").Items[0].Checked = true;
             game.Set("_stopshilian", true);
             game.Tick(Game.Player());
             game.Wait("m_DuoRenFB");
@@ -224,7 +224,7 @@ namespace SelreTec.Tests
             {
                 TeamDue(game);
                 Assert.Equal(2, game.Server.Requests.Count(r => r == "team.room data=%5B9001%5D"));
-                Assert.Equal("今日已通關", game.Control<ListView>("lstManyFb").Items[0].SubItems[4].Text);
+                Assert.Equal("今日已通關", game.Get<ListView>("lstManyFb").Items[0].SubItems[4].Text);
                 Assert.EndsWith("【組隊副本】-黃巾,通關", game.Log[0]);
                 Assert.Equal(2, game.Get<int>("_fbaward"));
                 Assert.False(game.Get<bool>("_startmanyfb"));
@@ -253,8 +253,8 @@ namespace SelreTec.Tests
                 game.Tick(Game.Player());
                 game.Wait("m_ServerFight");
                 Assert.Equal("point.room data=%5B7001%5D", game.Server.Requests.Last());
-                Assert.Equal("勝利", game.Control<Label>("lblPointStatus").Text);
-                Assert.Equal("120", game.Control<Label>("lblPoint").Text);
+                Assert.Equal("勝利", game.Get<Label>("lblPointStatus").Text);
+                Assert.Equal("120", game.Get<Label>("lblPoint").Text);
                 Assert.EndsWith("【跨服戰】-勝利,積分+30", game.Log[0]);
                 Assert.False(game.Get<bool>("_point"));
             }
@@ -296,7 +296,7 @@ namespace SelreTec.Tests
                 Rw player = Game.Player();
                 player.Lv = "61";
                 game.Tick(player);
-                Timer timer = game.Control<Timer>("tmrMission");
+                Timer timer = game.Get<Timer>("tmrMission");
                 Assert.True(timer.Enabled);
                 DateTime end = DateTime.Now.AddSeconds(10);
                 while (timer.Enabled && DateTime.Now < end)
@@ -305,7 +305,7 @@ namespace SelreTec.Tests
                     System.Threading.Thread.Sleep(20);
                 }
                 Assert.False(timer.Enabled);
-                Assert.Equal("第一章", game.Control<Label>("lblMissionName").Text);
+                Assert.Equal("第一章", game.Get<Label>("lblMissionName").Text);
                 Assert.Equal(new[] { "mission.main" }, game.Actions);
             }
         }

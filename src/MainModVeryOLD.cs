@@ -716,8 +716,7 @@ namespace SelreTec
                             }
                             ShowMsg(info1.Errordesc);
                             // On error 2287 the escort is ended with OverGrain; a success clears
-                            // _yunliang and passes its Desc through _backgroundString3 to the
-                            // m_YunLiang progress handler.
+                            // _yunliang and shows its Desc, kept in _backgroundString3.
                             if (info1.Errorcode == 2287)
                             {
                               List<GrainDefender> overlist = ly.Command.OverGrain(lblDomain.Text, GameSetting.Formurl);
@@ -727,7 +726,7 @@ namespace SelreTec
                                 {
                                   _yunliang = false;
                                   _backgroundString3 = info2.Desc;
-                                  m_YunLiang.ReportProgress(0);
+                                  ShowMsg(_backgroundString3);
                                   Application.DoEvents();
                                 }
                               }

@@ -106,12 +106,14 @@ namespace SelreTec.Tests
         [Fact, Trait("Window", "12:30")]
         public void GrainRefreshRefused2287EndsTheRunWithOverGrain()
         {
-            using (Game game = new Game("{'grain.enter':[[{'Lv':1}]],'grain.flush':[[{'Errorcode':2287,'Errordesc':'運糧已結束'}]],'grain.over':[[{'Desc':'領取獎勵'}]]}"))
+            using (Game game = new Game("{'grain.enter':[[{'Lv':4}],[{'Num':2,'Over':2}],[{'Lv':1}]],'grain.flush':[[{'Errorcode':2287,'Errordesc':'運糧已結束'}]],'grain.over':[[{'Desc':'運糧完成'}],[{'Desc':'領取獎勵'}]]}"))
             {
                 game.Check("chkYunLiang");
                 game.Get<RadioButton>("rdLv4").Checked = true;
                 game.Tick(Game.Player());
-                Assert.Equal(new[] { "grain.enter", "grain.flush", "grain.over" }, game.Actions);
+                game.Wait("m_YunLiang");
+                game.Tick(Game.Player());
+                Assert.Equal(new[] { "grain.enter", "grain.flush", "grain.over" }, game.Actions.Skip(3));
                 Assert.EndsWith("【自動運糧】-領取獎勵", game.Log[0]);
                 Assert.False(game.Get<bool>("_yunliang"));
             }

@@ -235,13 +235,10 @@ namespace SelreTec
             if (win_lv > 16)
             {
               // dtjing is a throttle. The arena is tried only when the current time has passed it,
-              // and then it is pushed forward by 8 minutes.
+              // and then it is set to 8 minutes after the current time.
               if (DateTime.Now.Ticks > dtjing.Ticks)
               {
-                // The step is added to dtjing, not to the current time, so a stale value catches
-                // up one step per tick: with dtjing at 10:00 and a tick at 10:30, it moves to
-                // 10:08 and fights, and the next ticks fire again until dtjing passes the clock.
-                dtjing = dtjing.AddMinutes(8);
+                dtjing = DateTime.Now.AddMinutes(8);
                 // After the time set in dateTimePicker3, Jingjinchan(true) runs whatever mode is
                 // chosen in cboFightVs.
                 if (DateTime.Now.TimeOfDay >= dateTimePicker3.Value.TimeOfDay)
@@ -302,12 +299,11 @@ namespace SelreTec
                 {
                   // Elapsed seconds are the server login time minus the patrol's Time value.
                   int time = GameSetting.LoginT - info.Time;
-                  // ts.Hours is the hour part of the span (0 to 23), not the total hours: 93600
-                  // seconds is 26 hours, which gives Hours 2, so a run longer than a day can fall
-                  // below the numericUpDown2 threshold.
+                  // The whole hours elapsed, days included, are compared with the numericUpDown2
+                  // threshold.
                   TimeSpan ts = TimeSpan.FromSeconds(time);
                   List<XunLuo> glist = new List<XunLuo>();
-                  if (ts.Hours >= numericUpDown2.Value)
+                  if ((int)ts.TotalHours >= numericUpDown2.Value)
                   {
                     // The ticked double-experience box sends "2" as the submit mode, and "1" is
                     // sent otherwise.
@@ -512,10 +508,6 @@ namespace SelreTec
 
                         if (info1.Errorcode > 0)
                         {
-                          // An error entry increments t as well as the loop, so each error uses up
-                          // two of the planned fights; with counter 4 and an error on the first
-                          // fight, only two more fights follow.
-                          t++;
                           ShowMsg(info1.Errordesc);
                         }
                         else

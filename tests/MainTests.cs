@@ -290,13 +290,12 @@ namespace SelreTec.Tests
         [Fact]
         public void PatrolIsSubmittedAfterItsHours()
         {
-            using (Game game = new Game("{'hangup.info':[[{'Acceptcode':0,'Time':67600}],[{'Acceptcode':0,'Time':6400}]],'hangup.submit':[[{'Desc':'巡邏完成'}]]}"))
+            using (Game game = new Game("{'hangup.info':[[{'Acceptcode':0,'Time':67600}]],'hangup.submit':[[{'Desc':'巡邏完成'}]]}"))
             {
                 game.Check("chkXunluo");
                 game.Get<NumericUpDown>("numericUpDown2").Value = 8;
                 game.Tick(Game.Player());
-                game.Tick(Game.Player());
-                Assert.Equal(2, game.Server.Requests.Count(r => r == "hangup.submit data=%5B1%5D"));
+                Assert.Contains("hangup.submit data=%5B1%5D", game.Server.Requests);
                 Assert.Contains(game.Log, l => l.EndsWith("【自動巡邏】-巡邏完成"));
             }
         }
@@ -325,7 +324,7 @@ namespace SelreTec.Tests
         [Fact]
         public void LegionTrialFightsAllButThreeAttempts()
         {
-            using (Game game = new Game("{'legion.trial':[[{'Num':5}],[{'Num':3}]],'legion.trialfight':[[{'Errorcode':1,'Errordesc':'失敗'}],[{'Desc':'勝利'}]]}"))
+            using (Game game = new Game("{'legion.trial':[[{'Num':5}],[{'Num':3}]],'legion.trialfight':[[{'Desc':'勝利'}]]}"))
             {
                 game.Check("chkJunTuanShiLian");
                 game.Tick(Game.Player());

@@ -47,8 +47,6 @@ namespace SelreTec.Tests
             using (Game game = new Game("{'arena.enter':[[{'Uid':'2','Name':'乙','Chance':2}],[{'Uid':'2','Name':'乙','Chance':1}],[{'Uid':'2','Name':'乙','Chance':0}]],'arena.fight':[[{'Desc':'勝利'}]]}"))
             {
                 ArenaDue(game, TimeSpan.Zero);
-                game.Set("dtjing", DateTime.Now.AddHours(-1));
-                game.Tick(Game.Player());
                 game.Tick(Game.Player());
                 Assert.Equal(2, game.Actions.Count(a => a == "arena.fight"));
                 Assert.Equal(3, game.Actions.Count(a => a == "arena.enter"));

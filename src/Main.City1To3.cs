@@ -7,8 +7,6 @@
  * beyond lstNormal itself, and the methods need no particular call order.
  */
 using System.Windows.Forms;
-using System.Net.Sockets;
-using System.Resources;
 using ly;
 
 namespace SelreTec

@@ -6,8 +6,6 @@
  * on each other, so they can be called in any order. Because they touch a Windows Forms control,
  * they belong on the thread that owns the form.
  */
-using System.Net.Sockets;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 
 namespace SelreTec {

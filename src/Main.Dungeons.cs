@@ -9,7 +9,6 @@
  */
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using ly.Model;
 namespace SelreTec
 {

@@ -3,7 +3,6 @@
  */
 using System.Drawing;
 using System.Windows.Forms;
-using S = System.Linq.Enumerable;
 
 namespace SelreTec
 {

@@ -40,8 +40,6 @@ namespace SelreTec
 
                 foreach (ListViewItem lv in lstShiLian.CheckedItems)
                 {
-                    bool finish = false;
-
                     // Column indexes are fixed. Column 1 holds the dungeon name matched by the
                     // switch below, column 3 the position sent in every request, and column 4 the
                     // status cell, which this method also writes.
@@ -102,9 +100,8 @@ namespace SelreTec
                                         // text are passed along with it.
                                         List<FightBoss> flist = ly.Command.FightShiLian(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=herofight&t=", fuben, i.ToString());
                                         #region 战斗返回值
-                                        foreach (FightBoss fb in flist)
+                                        foreach (FightBoss boss in flist)
                                         {
-                                            FightBoss boss = fb;
                                             // Code 216 is passed over silently, and the next
                                             // result or stage follows.
                                             if (boss.Errorcode == 216) { continue; }
@@ -163,9 +160,8 @@ namespace SelreTec
                                         // stays the value read from column 3 of the current row.
                                         List<FightBoss> flist = ly.Command.FightShiLian(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=herofight&t=", fuben, i.ToString());
                                         #region 战斗返回值
-                                        foreach (FightBoss fb in flist)
+                                        foreach (FightBoss boss in flist)
                                         {
-                                            FightBoss boss = fb;
                                             // As in every trial case, 216 leaves the row status
                                             // and the loop untouched.
                                             if (boss.Errorcode == 216) { continue; }
@@ -212,9 +208,8 @@ namespace SelreTec
                                         // with the stage index in place of the 0.
                                         List<FightBoss> flist = ly.Command.FightShiLian(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=herofight&t=", fuben, i.ToString());
                                         #region 战斗返回值
-                                        foreach (FightBoss fb in flist)
+                                        foreach (FightBoss boss in flist)
                                         {
-                                            FightBoss boss = fb;
                                             if (boss.Errorcode == 216) { continue; }
                                             // A 9998 here also abandons any checked rows that
                                             // follow, because the method returns instead of
@@ -259,9 +254,8 @@ namespace SelreTec
                                     {
                                         List<FightBoss> flist = ly.Command.FightShiLian(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=herofight&t=", fuben, i.ToString());
                                         #region 战斗返回值
-                                        foreach (FightBoss fb in flist)
+                                        foreach (FightBoss boss in flist)
                                         {
-                                            FightBoss boss = fb;
                                             if (boss.Errorcode == 216) { continue; }
                                             // Failure here likewise sets _stopshilian, so the
                                             // check at the top of the method blocks further trial
@@ -305,9 +299,8 @@ namespace SelreTec
                                     {
                                         List<FightBoss> flist = ly.Command.FightShiLian(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=herofight&t=", fuben, i.ToString());
                                         #region 战斗返回值
-                                        foreach (FightBoss fb in flist)
+                                        foreach (FightBoss boss in flist)
                                         {
-                                            FightBoss boss = fb;
                                             if (boss.Errorcode == 216) { continue; }
                                             // Code 9998 is the only reply that marks a trial row
                                             // as failed.
@@ -349,9 +342,8 @@ namespace SelreTec
                                     {
                                         List<FightBoss> flist = ly.Command.FightShiLian(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=herofight&t=", fuben, i.ToString());
                                         #region 战斗返回值
-                                        foreach (FightBoss fb in flist)
+                                        foreach (FightBoss boss in flist)
                                         {
-                                            FightBoss boss = fb;
                                             if (boss.Errorcode == 216) { continue; }
                                             // As in the other cases, this failure path counts the
                                             // run and sets the stop flag before returning.
@@ -514,9 +506,8 @@ namespace SelreTec
                                 // the name and the stage index as text.
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     // Here 204 is the code skipped silently, where the trial loops
                                     // skip 216.
                                     if (boss.Errorcode == 204)
@@ -568,9 +559,8 @@ namespace SelreTec
                                 // comes from column 3 of the current row.
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     if (boss.Errorcode == 204)
                                         continue;
                                     if (boss.Errorcode == 9998)
@@ -611,9 +601,8 @@ namespace SelreTec
                             {
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     if (boss.Errorcode == 204)
                                         continue;
                                     if (boss.Errorcode == 9998)
@@ -654,9 +643,8 @@ namespace SelreTec
                             {
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     // Silent skip of 204, as in the other regional cases.
                                     if (boss.Errorcode == 204)
                                         continue;
@@ -696,9 +684,8 @@ namespace SelreTec
                             {
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     // A 204 reply neither logs nor stops the loop.
                                     if (boss.Errorcode == 204)
                                         continue;
@@ -738,9 +725,8 @@ namespace SelreTec
                             {
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     // 204 is passed over without a message.
                                     if (boss.Errorcode == 204)
                                         continue;
@@ -780,9 +766,8 @@ namespace SelreTec
                             {
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     if (boss.Errorcode == 204)
                                         continue;
                                     // 9998 is the only reply that sets the failed status on a
@@ -824,9 +809,8 @@ namespace SelreTec
                             {
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     if (boss.Errorcode == 204)
                                         continue;
                                     // Failure sets _stopdiyu here, even though this method never
@@ -867,9 +851,8 @@ namespace SelreTec
                             {
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     // 204 is skipped silently.
                                     if (boss.Errorcode == 204)
                                         continue;
@@ -909,9 +892,8 @@ namespace SelreTec
                             {
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     // 204 neither logs nor ends the loop.
                                     if (boss.Errorcode == 204)
                                         continue;
@@ -951,9 +933,8 @@ namespace SelreTec
                             {
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     // 204 passes without a message.
                                     if (boss.Errorcode == 204)
                                         continue;
@@ -993,9 +974,8 @@ namespace SelreTec
                             {
                                 List<FightBoss> flist = ly.Command.FightDiYuBoss(lblDomain.Text, GameSetting.Formurl, "data=%5B" + pos + "%2C" + i + "%5D", "?c=copy&a=dyfight&t=", fuben, i.ToString());
                                 #region 战斗返回值
-                                foreach (FightBoss fb in flist)
+                                foreach (FightBoss boss in flist)
                                 {
-                                    FightBoss boss = fb;
                                     // 204 is skipped silently here too.
                                     if (boss.Errorcode == 204)
                                         continue;

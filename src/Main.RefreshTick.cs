@@ -580,7 +580,6 @@ namespace SelreTec
             TimeSpan end2 = new TimeSpan(21, 0, 0);
             bool betweenTime2 = IsBetween(DateTime.Now, start2, end2);
 
-            bool flush_yunliang = false;
             string flushnum = null;
             if (betweenTime1 || betweenTime2)
             {
@@ -635,8 +634,7 @@ namespace SelreTec
                       // Picks the first ticked guild in lstGroupDef whose column 2 is not "2/2";
                       // column 1 gives its name for the message and column 3 its code for the
                       // worker.
-                      ListView.CheckedListViewItemCollection cdef = lstGroupDef.CheckedItems;
-                      foreach (ListViewItem item in cdef)
+                      foreach (ListViewItem item in lstGroupDef.CheckedItems)
                       {
                         string strNum = item.SubItems[2].Text;
                         if (strNum != "2/2")
@@ -696,7 +694,6 @@ namespace SelreTec
                           flushnum = "0";
                         }
                         List<GrainDefender> flushlist = ly.Command.FlushGrain(lblDomain.Text, GameSetting.Formurl, flushnum);
-                        flush_yunliang = true;
                         foreach (GrainDefender info1 in flushlist)
                         {
                           if (info1.Errorcode > 0)
@@ -772,8 +769,8 @@ namespace SelreTec
               buffatt = 0;
               buffpow = 0;
               buff = false;
-              List<FeiJiang> entertlist = ly.Command.EnterBoss(this.lblDomain.Text, GameSetting.Formurl, "武聖挑戰", "data=%5B100001%5D");
-              foreach (FeiJiang info in entertlist)
+              List<FeiJiang> enterlist = ly.Command.EnterBoss(this.lblDomain.Text, GameSetting.Formurl, "武聖挑戰", "data=%5B100001%5D");
+              foreach (FeiJiang info in enterlist)
               {
                 // Code 381 leaves the flag false and ends the tick, so entry is tried again on the
                 // next tick inside the window.
@@ -823,8 +820,8 @@ namespace SelreTec
               buffatt = 0;
               buffpow = 0;
               buff = false;
-              List<FeiJiang> entertlist = ly.Command.EnterBoss(this.lblDomain.Text, GameSetting.Formurl, "飛將挑戰", "data=%5B100002%5D");
-              foreach (FeiJiang info in entertlist)
+              List<FeiJiang> enterlist = ly.Command.EnterBoss(this.lblDomain.Text, GameSetting.Formurl, "飛將挑戰", "data=%5B100002%5D");
+              foreach (FeiJiang info in enterlist)
               {
                 if (info.Errorcode == 381)
                 {
@@ -961,8 +958,7 @@ namespace SelreTec
                 {
                   if (!m_DuoRenFB.IsBusy)
                   {
-                    ListView.CheckedListViewItemCollection cfb = lstManyFb.CheckedItems;
-                    foreach (ListViewItem item1 in cfb)
+                    foreach (ListViewItem item1 in lstManyFb.CheckedItems)
                     {
                       // Stops at the first dungeon that got a worker started; _fbtitle and
                       // _fbbossid are overwritten for each row visited before that.

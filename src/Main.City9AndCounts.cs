@@ -214,25 +214,25 @@ namespace SelreTec
             {
                 // Reset on every pass. Both branches below assign it, so a null is never passed to
                 // the search.
-                string strWithText = null;
+                string code = null;
 
                 // Zero-pads i to two digits by checking how many digits it has: i = 7 gives "1010"
                 // + 7 = "10107", while i = 12 gives "101" + 12 = "10112". Every code thus has five
                 // characters, matching the form of the codes stored in column 3.
                 if (i.ToString().Length == 1)
                 {
-                    strWithText = "1010" + i;
+                    code = "1010" + i;
                 }
                 else
                 {
-                    strWithText = "101" + i;
+                    code = "101" + i;
                 }
 
                 // The one-argument FindItemWithText searches each item's text and its subitems for
                 // the first that begins with the given string. It returns null when nothing
                 // matches or the list is empty. Column 0 is empty and town names do not start with
                 // digits, so the match falls on the code column.
-                ListViewItem itm = lstNormal.FindItemWithText(strWithText);
+                ListViewItem itm = lstNormal.FindItemWithText(code);
 
                 // A missing row is not an error: that index is skipped and the loop continues. A
                 // list holding only some of the region's rows therefore has only those rows
@@ -365,22 +365,22 @@ namespace SelreTec
             // to 19. The bound 20 is one above the last case label.
             for (int i = 1; i < 20; i++)
             {
-                string strWithText = null;
+                string code = null;
 
                 // Padding example for this region: i = 3 yields "1020" + 3 = "10203", and i = 19
                 // yields "102" + 19 = "10219".
                 if (i.ToString().Length == 1)
                 {
-                    strWithText = "1020" + i;
+                    code = "1020" + i;
                 }
                 else
                 {
-                    strWithText = "102" + i;
+                    code = "102" + i;
                 }
 
                 // Only the first row beginning with the code is returned, so each code must appear
                 // on one row only for its value to land there.
-                ListViewItem itm = lstNormal.FindItemWithText(strWithText);
+                ListViewItem itm = lstNormal.FindItemWithText(code);
 
                 // Null means no row with this code is in the list. The index is then skipped and
                 // nothing is written.
@@ -508,23 +508,23 @@ namespace SelreTec
             // last case label.
             for (int i = 1; i < 32; i++)
             {
-                string strWithText = null;
+                string code = null;
 
                 if (i.ToString().Length == 1)
                 {
                     // i = 4 gives "1030" + 4 = "10304".
-                    strWithText = "1030" + i;
+                    code = "1030" + i;
                 }
                 else
                 {
                     // i = 25 gives "103" + 25 = "10325". No index reaches three digits, because
                     // the loop stops at 31.
-                    strWithText = "103" + i;
+                    code = "103" + i;
                 }
 
                 // Each pass searches again from the first row, so updating 31 rows takes 31
                 // separate lookups.
-                ListViewItem itm = lstNormal.FindItemWithText(strWithText);
+                ListViewItem itm = lstNormal.FindItemWithText(code);
 
                 if (itm != null)
                 {
@@ -709,21 +709,21 @@ namespace SelreTec
             // bound 33 is one above the last case label.
             for (int i = 1; i < 33; i++)
             {
-                string strWithText = null;
+                string code = null;
 
                 // i = 8 gives "1040" + 8 = "10408", and i = 32 gives "104" + 32 = "10432".
                 if (i.ToString().Length == 1)
                 {
-                    strWithText = "1040" + i;
+                    code = "1040" + i;
                 }
                 else
                 {
-                    strWithText = "104" + i;
+                    code = "104" + i;
                 }
 
                 // Search and write work as in the other three Load methods; only the prefix, the
                 // number of indices and the Rw properties differ.
-                ListViewItem itm = lstNormal.FindItemWithText(strWithText);
+                ListViewItem itm = lstNormal.FindItemWithText(code);
 
                 // Skips any index whose row is not in the list, leaving that row's count as it
                 // was.

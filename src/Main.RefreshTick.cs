@@ -705,7 +705,7 @@ namespace SelreTec
                             }
                             ShowMsg(info1.Errordesc);
                             // On error 2287 the escort is ended with OverGrain; a success clears
-                            // _yunliang and shows its Desc, kept in _backgroundString3.
+                            // _yunliang and shows its Desc, kept in _yunliangMsg.
                             if (info1.Errorcode == 2287)
                             {
                               List<GrainDefender> overlist = ly.Command.OverGrain(lblDomain.Text, GameSetting.Formurl);
@@ -714,8 +714,8 @@ namespace SelreTec
                                 if (info2.Errorcode == 0)
                                 {
                                   _yunliang = false;
-                                  _backgroundString3 = info2.Desc;
-                                  ShowMsg(_backgroundString3);
+                                  _yunliangMsg = info2.Desc;
+                                  ShowMsg(_yunliangMsg);
                                   Application.DoEvents();
                                 }
                               }
@@ -1093,12 +1093,12 @@ namespace SelreTec
                       _point = true;
                       return;
                     }
-                    // _backgroundPoint keeps the score from the previous report, so the gain is
+                    // _lastPoint keeps the score from the previous report, so the gain is
                     // shown only from the second report on: 120 then 150 shows 30.
-                    if(_backgroundPoint>0)lblPointWin.Text = (info.Score - _backgroundPoint).ToString();
+                    if(_lastPoint>0)lblPointWin.Text = (info.Score - _lastPoint).ToString();
                     lblPoint.Text = info.Score.ToString();
                     lblPointLast.Text = info.Chance.ToString();
-                    _backgroundPoint = info.Score;
+                    _lastPoint = info.Score;
                     // If the response already holds a room, it is reused; otherwise a new room is
                     // created, and a creation error ends the tick before the worker starts.
                     if (info.RoomId != null)

@@ -37,9 +37,9 @@ namespace SelreTec
         private string _fbroomid;
         private int _fbaward;
         private string _serverroomid;
-        private int _backgroundPoint;
+        private int _lastPoint;
         // 運糧的訊息, 由 m_YunLiang 的 ProgressChanged 顯示
-        private string _backgroundString3;
+        private string _yunliangMsg;
 
         private BackgroundWorker _mGuankai = new BackgroundWorker();
         private BackgroundWorker m_ShaoShui = new BackgroundWorker();
@@ -210,17 +210,17 @@ namespace SelreTec
         }
 
         /// <summary>
-        /// Reports msg through _backgroundString3, as the tick does.
+        /// Reports msg through _yunliangMsg, as the tick does.
         /// </summary>
         private void YunLiangReport(string msg)
         {
-            _backgroundString3 = msg;
+            _yunliangMsg = msg;
             m_YunLiang.ReportProgress(0);
         }
 
         private void m_YunLiang_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            ShowMsg(_backgroundString3);
+            ShowMsg(_yunliangMsg);
         }
 
         #endregion

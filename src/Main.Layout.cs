@@ -1,5 +1,5 @@
 /*
- * Lays out the job controls of the form's tabs (daily, dungeon, chaos, cross-server, arena,
+ * Lays out the routines' controls on the form's tabs (daily, dungeon, chaos, cross-server, arena,
  * legion merchant) around the lock toggles of Part3, then ends the layout of the whole form.
  */
 using System.Drawing;

@@ -228,7 +228,7 @@ namespace SelreTec
         #region 設置與日期
 
         /// <summary>
-        /// Saves the values of the job controls by name; LoadSetting reads them back at start.
+        /// Saves the values of the routines' controls by name; LoadSetting reads them back at start.
         /// </summary>
         private void btnSaved_Click(object sender, EventArgs e)
         {
